@@ -64,7 +64,6 @@ namespace PriteNia
         }
 
         // Data Structure, procedure and function
-        [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         struct Weight
         {
             /// <summary>

@@ -7,7 +7,6 @@ using System.Text;
 using System.Globalization;
 using Steema.TeeChart;
 using Steema.TeeChart.Styles;
-using Steema.TeeChart.Tools;
 using PriteNia;
 
 namespace PriteNia2008

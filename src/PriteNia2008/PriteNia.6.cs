@@ -660,6 +660,9 @@ namespace PriteNia2008
                 // A negative result from LoadDataSet stops here, before the split label is updated
                 // and before the save-result button is disabled.
                 if (returnValue < 0) return;
+                // The preview charts show the same first sample through the scroll bar's handler.
+                hScrollBarSelectTrainingData.Value = 1;
+                hScrollBarSelectTrainingData_ValueChanged(sender, e);
                 if (blnVietnamese)
                     lblMiddleSplitValue.Text = "Chọn giá trị trong [1, " + (MLP.DataSets.nDataSet - 1).ToString() + "]";
                 else if (blnJapanese)
