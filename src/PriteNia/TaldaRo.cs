@@ -560,7 +560,7 @@ namespace PriteNia
                 case ActivatedFunction.HyperTanh:
                     return (double)(2.289144 * Math.Exp(-0.667 * x) / Math.Pow((1 + Math.Exp(-0.667 * x)), 2));
                 case ActivatedFunction.Tanh:
-                    return (double)(Math.Pow((4.8 / (Math.Exp(x) + Math.Exp(-x))), 2));
+                    return (double)(4.8 / Math.Pow((Math.Exp(x) + Math.Exp(-x)), 2));
                 case ActivatedFunction.ArcTan:
                     return (double)(1 / (1 + x * x));
                 case ActivatedFunction.ArcCotan:
@@ -574,7 +574,7 @@ namespace PriteNia
                 case ActivatedFunction.Sin:
                     return (double)(1.1f * Math.Cos(x));
                 case ActivatedFunction.Cos:
-                    return (double)(1.1f * Math.Sin(x));
+                    return (double)(-1.1f * Math.Sin(x));
                 case ActivatedFunction.ExpMinusX:
                     return (double)(-1.0 * Math.Exp(-x));
                 case ActivatedFunction.ExpX:
@@ -958,8 +958,8 @@ namespace PriteNia
                 strOutOfRange = "        There are some error in the Input Training Data. \nThe program may not work correctly because lack of Training Data";
 
             string ext = "";
-            // The extension is the last three characters, compared case-sensitively, so ".CSV" is
-            // read as tab-separated. Names shorter than three characters throw here, outside the
+            // The extension is the last three characters, compared case-insensitively, so ".CSV" is
+            // read as comma-separated. Names shorter than three characters throw here, outside the
             // try blocks.
             ext = strFileName[strFileName.Length - 3].ToString() +
                 strFileName[strFileName.Length - 2].ToString() +
@@ -993,7 +993,7 @@ namespace PriteNia
                 System.IO.FileStream f = System.IO.File.OpenRead(strFileName);
                 System.IO.StreamReader r = new System.IO.StreamReader(f);
                 char splChar = ',';
-                if (ext != "csv")
+                if (ext.ToLower() != "csv")
                     splChar = char.Parse("\t");
                 string[] split_data = new string[1];
                 // The header uses the data layout: column 0 is skipped, and input then output
@@ -1484,7 +1484,7 @@ namespace PriteNia
                 if (bUsed.CurrentSplittedData[i])
                     sW.Write("Training,");
                 else
-                    sW.Write(",Testing");
+                    sW.Write("Testing,");
 
                 sW.WriteLine();
             }

@@ -357,13 +357,13 @@ namespace PriteNia2008
 			if (chkAutoMinValue1.Checked)
 			{
 				tChartWeightIJ.AutoRepaint = false;
-				// Only the automatic maximum is turned back on here. The minimum is left as it
-				// was.
 				tChartWeightIJ.Axes.Left.AutomaticMaximum = true;
+				tChartWeightIJ.Axes.Left.AutomaticMinimum = true;
 				tChartWeightIJ.AutoRepaint = true;
 				tChartWeightIJ.Refresh();
 				tChartInJK.AutoRepaint = false;
 				tChartInJK.Axes.Left.AutomaticMaximum = true;
+				tChartInJK.Axes.Left.AutomaticMinimum = true;
 				tChartInJK.AutoRepaint = true;
 				tChartInJK.Refresh();
 			}
@@ -493,7 +493,7 @@ namespace PriteNia2008
 				// indexed by the same i as the full data set.
 				if (MLP.bUsed.CurrentSplittedData[i] == true)
 				{
-					// Testing set
+					// Training set
 					if (dataOutput[YBased] < ide_threshold1)  
 						txtGroup1A.Text += MLP.DataSets.strLabel[i] + "; ";
 					else if (dataOutput[YBased] > ide_threshold2)  
@@ -503,7 +503,7 @@ namespace PriteNia2008
 				}
 				else
 				{
-					// Training set
+					// Testing set
 					if (dataOutput[YBased] < ide_threshold1)  
 						txtGroup1B.Text += MLP.DataSets.strLabel[i] + "; ";
 					else if (dataOutput[YBased] > ide_threshold2)  
@@ -562,9 +562,8 @@ namespace PriteNia2008
 			loadFile.Filter = "Binary files (*.dat)|*.dat|All files (*.*)|*.*";
 			loadFile.FilterIndex = 1;
 			loadFile.RestoreDirectory = true;
-			// The dialog result is not checked, so a cancelled dialog still passes FileName on to
-			// TaldaRo.
-			loadFile.ShowDialog();
+			// A cancelled dialog loads nothing.
+			if (loadFile.ShowDialog() != DialogResult.OK) return;
           
 			// The file is read into a separate network first, so its layer sizes can be checked
 			// against the loaded data before the live network is changed. On a mismatch MLP keeps
@@ -574,21 +573,21 @@ namespace PriteNia2008
 			{
 				if (blnVietnamese)
 				{
-					MessageBox.Show("Number of Input Neurons (" + MLP.GetLayers.GetInputNeurons().ToString() 
+					MessageBox.Show("Number of Input Neurons (" + tMLP.GetLayers.GetInputNeurons().ToString() 
 						+ ") != Number of Input Data (" + MLP.DataSets.nInputs.ToString() + ")",
 						"Warning",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 				else if (blnJapanese)
 				{
-					MessageBox.Show("Number of Input Neurons (" + MLP.GetLayers.GetInputNeurons().ToString()
+					MessageBox.Show("Number of Input Neurons (" + tMLP.GetLayers.GetInputNeurons().ToString()
 						+ ") != Number of Input Data (" + MLP.DataSets.nInputs.ToString() + ")",
 						"Warning",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 				else
 				{
-					MessageBox.Show("Number of Input Neurons (" + MLP.GetLayers.GetInputNeurons().ToString() 
+					MessageBox.Show("Number of Input Neurons (" + tMLP.GetLayers.GetInputNeurons().ToString() 
 						+ ") != Number of Input Data (" + MLP.DataSets.nInputs.ToString() + ")",						
 						"Warning",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -599,21 +598,21 @@ namespace PriteNia2008
 			{ 
 				if (blnVietnamese)
 				{
-					MessageBox.Show("Number of Output Neurons (" + MLP.GetLayers.GetOutputNeurons().ToString()
+					MessageBox.Show("Number of Output Neurons (" + tMLP.GetLayers.GetOutputNeurons().ToString()
 						+ ") != Number of Output Data (" + MLP.DataSets.nOutputs.ToString() + ")",						
 						"Warning",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 				else if (blnJapanese)
 				{
-					MessageBox.Show("Number of Output Neurons (" + MLP.GetLayers.GetOutputNeurons().ToString()
+					MessageBox.Show("Number of Output Neurons (" + tMLP.GetLayers.GetOutputNeurons().ToString()
 						+ ") != Number of Output Data (" + MLP.DataSets.nOutputs.ToString() + ")",						
 						"Warning",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 				else
 				{
-					MessageBox.Show("Number of Output Neurons (" + MLP.GetLayers.GetOutputNeurons().ToString()
+					MessageBox.Show("Number of Output Neurons (" + tMLP.GetLayers.GetOutputNeurons().ToString()
 						+ ") != Number of Output Data (" + MLP.DataSets.nOutputs.ToString() + ")",						
 						"Warning",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -208,10 +208,10 @@ namespace PriteNia2008
 					iser.Add(MLP.DataSets.fInputs[j, i]);
 					if(radViewTestingData.Checked)
 					{
-						// In the testing view, records whose split flag is false are hidden. The
-						// point is still added first, so chart index j stays equal to record index
-						// j for SetNull.
-						if (MLP.bUsed.CurrentSplittedData[j] == false)
+						// In the testing view, records flagged true (used for training) are hidden.
+						// The point is still added first, so chart index j stays equal to record
+						// index j for SetNull.
+						if (MLP.bUsed.CurrentSplittedData[j] == true)
 						{
 							// SetNull hides the point but keeps its slot, so the x positions of
 							// all records stay aligned across series and across the view modes.
@@ -221,9 +221,9 @@ namespace PriteNia2008
 					else if(radViewTrainingData.Checked)
 					{
 						// Radio buttons are exclusive and the data is split, so the training view
-						// nulls every record flagged true (the tested ones) and keeps the
-						// untrained ones that the testing view hides.
-						if (MLP.bUsed.CurrentSplittedData[j] == true)
+						// nulls every record flagged false (the tested ones) and keeps the
+						// trained ones that the testing view hides.
+						if (MLP.bUsed.CurrentSplittedData[j] == false)
 						{
 							iser.SetNull(j);
 						}
@@ -320,7 +320,7 @@ namespace PriteNia2008
 						
 						if(radViewTestingData.Checked)
 						{
-							if (MLP.bUsed.CurrentSplittedData[j] == false)
+							if (MLP.bUsed.CurrentSplittedData[j] == true)
 							{
 								iserOut.SetNull(j);
 								iserOutNN.SetNull(j);
@@ -328,7 +328,7 @@ namespace PriteNia2008
 						}
 						else if(radViewTrainingData.Checked)
 						{
-							if (MLP.bUsed.CurrentSplittedData[j] == true)
+							if (MLP.bUsed.CurrentSplittedData[j] == false)
 							{
 								iserOut.SetNull(j);
 								iserOutNN.SetNull(j);
