@@ -13,7 +13,7 @@ namespace PriteNia.Tests
 			"1,0,0,0.1,p,q",
 			"2,0,1,0.9,r",
 			"3,1,0,0.9,s",
-			"4,1,1,0.1,t" };
+			"4,1,1,0.9,t" };
 
 		/// <summary>A 2-3-1 network with the four rows above loaded from a .csv file.</summary>
 		private static TaldaRo Loaded(int hidden = 3)
@@ -74,9 +74,9 @@ namespace PriteNia.Tests
 		{
 			TaldaRo net = Loaded();
 			net.NormalizeOutputData(NormalizationMethod.LinearRescale, -1, 1);
-			Assert.Equal(new[] { -1.0, 1.0, 1.0, -1.0 }, Column(net.DataSets.fOutputs));
+			Assert.Equal(new[] { -1.0, 1.0, 1.0, 1.0 }, Column(net.DataSets.fOutputs));
 			net.NormalizeOutputData(NormalizationMethod.LinearRescale);
-			Assert.Equal(new[] { 0.0, 1.0, 1.0, 0.0 }, Column(net.DataSets.fOutputs));
+			Assert.Equal(new[] { 0.0, 1.0, 1.0, 1.0 }, Column(net.DataSets.fOutputs));
 
 			// One range over the whole matrix, and Ln keeps the sign of its input.
 			net.DataSets.fInputs = new double[,] { { 10, 0 }, { 20, 15 }, { -0.5, 0.5 }, { 0, 0 } };
@@ -171,6 +171,7 @@ namespace PriteNia.Tests
 			net.DataSplitOptions.SplitOptions = SplitOption.Middle;
 			net.DataSplitOptions.iMiddle = 2;
 			net.SplitData();
+			net.TrainingParam.OutputActivatedFunction = ActivatedFunction.Sigmoid;
 			net.TrainingParam.fLearningRate = 0.1;
 			net.DoTraining(2);
 			Assert.Equal(0, net.GetErrors.GetTestingMSE(1));

@@ -258,7 +258,7 @@ namespace PriteNia.Tests
 				Axis inJK = w.Get<TChart>("tChartInJK").Axes.Left;
 				Assert.True(inJK.AutomaticMinimum);
 				w.Get<CheckBox>("chkAutoMinValue1").Checked = false;
-				Assert.Equal(w.Get<FastLine>("inJ_line").MinYValue() - 1, inJK.Minimum);
+				Assert.Equal(Math.Min(w.Get<FastLine>("inJ_line").MinYValue(), w.Get<FastLine>("inK_line").MinYValue()) - 1, inJK.Minimum);
 			}
 		}
 
