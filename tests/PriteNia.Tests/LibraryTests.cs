@@ -24,6 +24,16 @@ namespace PriteNia.Tests
 			return net;
 		}
 
+		/// <summary>The loaded network split in the middle: the first rows train, the rest test.</summary>
+		private static TaldaRo SplitAt(int middle)
+		{
+			TaldaRo net = Loaded();
+			net.DataSplitOptions.SplitOptions = SplitOption.Middle;
+			net.DataSplitOptions.iMiddle = middle;
+			net.SplitData();
+			return net;
+		}
+
 		private static string Read(string path)
 		{
 			return File.ReadAllText(path);
@@ -102,10 +112,7 @@ namespace PriteNia.Tests
 		[Fact]
 		public void SplitSizesAndTrainingAssignment()
 		{
-			TaldaRo net = Loaded();
-			net.DataSplitOptions.SplitOptions = SplitOption.Middle;
-			net.DataSplitOptions.iMiddle = 3;
-			net.SplitData();
+			TaldaRo net = SplitAt(3);
 			Assert.Equal(3, net.TrainingSets.nDataSet);
 			Assert.Equal(1, net.TestingSets.nDataSet);
 			Assert.Equal(new[] { true, true, true, false }, net.bUsed.CurrentSplittedData);
@@ -167,10 +174,7 @@ namespace PriteNia.Tests
 		[Fact]
 		public void TestingErrorOnlyWhenEnabled()
 		{
-			TaldaRo net = Loaded();
-			net.DataSplitOptions.SplitOptions = SplitOption.Middle;
-			net.DataSplitOptions.iMiddle = 2;
-			net.SplitData();
+			TaldaRo net = SplitAt(2);
 			net.TrainingParam.OutputActivatedFunction = ActivatedFunction.Sigmoid;
 			net.TrainingParam.fLearningRate = 0.1;
 			net.DoTraining(2);
@@ -212,10 +216,7 @@ namespace PriteNia.Tests
 		[Fact]
 		public void TextOutputsAndLastTrainedInformation()
 		{
-			TaldaRo net = Loaded();
-			net.DataSplitOptions.SplitOptions = SplitOption.Middle;
-			net.DataSplitOptions.iMiddle = 3;
-			net.SplitData();
+			TaldaRo net = SplitAt(3);
 			net.TrainingParam.bEnableTesting = true;
 			net.TrainingParam.fLearningRate = 0.1;
 			net.DoTraining(3);
