@@ -255,7 +255,13 @@ namespace PriteNia2008
                         else prgTime.Value = prgTime.Maximum;
 
                         //If time up to the limited, one need to stop the training procedure and show the results
-                        if (nDoneTime >= prgTime.Maximum) break;
+                        // The error and log arrays are first cut to the epochs taken.
+                        if (nDoneTime >= prgTime.Maximum)
+                        {
+                            MLP.InitErrors(0);
+                            MLP.InitLogWeights(0);
+                            break;
+                        }
                     }
 
                     // Uses the absolute index i, because the bar maximum is istart + nEpoch.

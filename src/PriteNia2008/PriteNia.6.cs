@@ -462,8 +462,10 @@ namespace PriteNia2008
             int nOutput = MLP.GetLayers.GetOutputNeurons();
             // The input and output sizes are kept from the current network, and only the hidden
             // layer is resized.
-            int nHidden = Convert.ToInt32(txtNumberOfHiddens.Text);
-            // A hidden count below 1 leaves the current network unchanged.
+            int nHidden;
+            int.TryParse(txtNumberOfHiddens.Text, out nHidden);
+            // A hidden count below 1, an empty box or text that is not a number (read as 0)
+            // leaves the current network unchanged.
             if (nHidden < 1) return;
             // Changing the hidden count rebuilds the network, so earlier weights are replaced.
             MLP.InitMLP(nInput, nHidden, nOutput);

@@ -235,6 +235,7 @@ namespace PriteNia2008
 			this.txtNumberOfInputs.Name = "txtNumberOfInputs";
 			this.txtNumberOfInputs.Size = new System.Drawing.Size(100, 24);
 			this.txtNumberOfInputs.TabIndex = 1;
+			this.txtNumberOfInputs.Text = "2";
 			// 
 			// lblOutput
 			// 
@@ -250,6 +251,7 @@ namespace PriteNia2008
 			this.txtNumberOfOutputs.Name = "txtNumberOfOutputs";
 			this.txtNumberOfOutputs.Size = new System.Drawing.Size(100, 24);
 			this.txtNumberOfOutputs.TabIndex = 3;
+			this.txtNumberOfOutputs.Text = "1";
 			// 
 			// lblDataset
 			// 

@@ -57,6 +57,8 @@ namespace PriteNia.Tests
 				{
 					Assert.StartsWith("There is an error when reading configuration", Assert.Single(w.Messages));
 					Assert.Equal("4", w.Get<TextBox>("txtNumberOfTrainingSets").Text);
+					Assert.Equal("2", w.Get<TextBox>("txtNumberOfInputs").Text);
+					Assert.Equal("1", w.Get<TextBox>("txtNumberOfOutputs").Text);
 				}
 			}
 			finally
@@ -182,6 +184,12 @@ namespace PriteNia.Tests
 				w.Get<TextBox>("txtNumberOfHiddens").Text = "7";
 				Assert.Equal(7, w.MLP.GetLayers.GetHiddenNeurons());
 				Assert.Equal(7, w.Get<ComboBox>("cboWIJto").Items.Count);
+				// An empty box or a letter leaves the network as it was.
+				w.Get<TextBox>("txtNumberOfHiddens").Text = "";
+				w.Get<TextBox>("txtNumberOfHiddens").Text = "x";
+				Assert.Equal(7, w.MLP.GetLayers.GetHiddenNeurons());
+				w.Get<TextBox>("txtNumberOfHiddens").Text = "8";
+				Assert.Equal(8, w.MLP.GetLayers.GetHiddenNeurons());
 				w.Get<ComboBox>("cboHiddenActivatedFunction").SelectedIndex = (int)ActivatedFunction.Sigmoid;
 				w.Get<ComboBox>("cboWJKfrom").SelectedIndex = 6;
 				w.Get<RadioButton>("radInTurnInput").Checked = true;
@@ -276,6 +284,29 @@ namespace PriteNia.Tests
 				w.NextFile = log;
 				w.Click("btnSaveWeightGraph");
 				Assert.StartsWith("Iteration,WeightI = 0 to J = 0", File.ReadAllLines(log).First(l => l.StartsWith("Iteration,")));
+			}
+		}
+
+		[Fact]
+		public void TimeLimitKeepsOnlyTheEpochsTaken()
+		{
+			using (WindowDriver w = new WindowDriver())
+			{
+				w.Load(Example, 20, 3, 1);
+				w.Get<CheckBox>("chkTimeStop").Checked = true;
+				w.Get<TextBox>("txtLimitTime").Text = "0.02";
+				w.Get<TextBox>("txtLimitIterations").Text = "100000";
+				w.Click("btnTraining");
+				int taken = w.MLP.Errors.nTakenIteration;
+				Assert.InRange(taken, 1, 99999);
+				Assert.Equal(taken, w.MLP.Errors.arTrainingError.Length);
+				Assert.Equal(taken, w.MLP.ArrLogWeights.arWIJlog.Length);
+				Assert.Equal(taken, w.Get<FastLine>("training_line").Count);
+				string errors = WindowDriver.TempFile("errors.csv");
+				w.NextFile = errors;
+				w.Click("btnSaveError");
+				string[] lines = File.ReadAllLines(errors);
+				Assert.StartsWith(taken + ",", lines[lines.Length - 3]);
 			}
 		}
 
