@@ -22,7 +22,7 @@ internal class MyMultiLayerNeuralNetwork
     }
 
 
-    public void InitMLP(MLP_NN MLP, int nInput, int nHidden, int nOutput)
+    public void InitMLP(ref MLP_NN MLP, int nInput, int nHidden, int nOutput)
     {
         // Initialization of multi-layer perceptron neural network
         MLP.nInputs = nInput;

@@ -907,8 +907,8 @@ namespace PriteNia
             // SSE is summed over every output of every row but divided by rows only. Ten rows with
             // two outputs, each off by 0.1, give SSE 0.2 and MSE 0.02.
             Errors.dTrainingMSE = Errors.dTrainingSSE / TrainingSets.nDataSet;
-            ArrLogWeights.dAverageInJ /= Layers.nHiddens;
-            ArrLogWeights.dAverageInK /= Layers.nOutputs;
+            ArrLogWeights.dAverageInJ /= TrainingSets.nDataSet;
+            ArrLogWeights.dAverageInK /= TrainingSets.nDataSet;
 
             // The log indices in TrainingParam.iLogWeight must lie within the layer sizes, or
             // these reads throw.
@@ -967,6 +967,7 @@ namespace PriteNia
             try
             {
                 System.IO.FileStream f = System.IO.File.OpenRead(strFileName);
+                f.Close();
             }
             catch
             {
@@ -988,10 +989,11 @@ namespace PriteNia
                 return msgInfo + AddInfo;
                 
             }
+            System.IO.StreamReader r = null;
             try
             {
                 System.IO.FileStream f = System.IO.File.OpenRead(strFileName);
-                System.IO.StreamReader r = new System.IO.StreamReader(f);
+                r = new System.IO.StreamReader(f);
                 char splChar = ',';
                 if (ext.ToLower() != "csv")
                     splChar = char.Parse("\t");
@@ -1037,6 +1039,7 @@ namespace PriteNia
                             msgInfo = "テキストデータを読む";
                         else
                             msgInfo = "Reading Text Data. ";
+                        r.Close();
                         return msgInfo + msg + i.ToString();
                     }
                 }
@@ -1045,6 +1048,7 @@ namespace PriteNia
             }
             catch
             {
+                if (r != null) r.Close();
                 return "Reading Text Data. " + strOutOfRange;
             }
             return "OK";

@@ -24,12 +24,14 @@ namespace PriteNia2008
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// Frees only the designer container, which stays null unless components were added to
-			// it.
+			// Frees the designer container, which stays null unless components were added to it,
+			// and the photo, whose file stays locked while the image lives.
 			if( disposing && components != null )
 			{
 				components.Dispose();
 			}
+			if( disposing && pictureBox.Image != null )
+				pictureBox.Image.Dispose();
 			base.Dispose( disposing );
 		}
 

@@ -330,8 +330,9 @@ namespace PriteNia2008
                 tChartErrorGraph.Refresh();
 
 
-                //Show last learning rate value
-                txtLearningRate.Text = System.Convert.ToString(MLP.Errors.arLearningRate[i]);
+                //Show last learning rate value, in the en-US format that the next training reads
+                txtLearningRate.Text = System.Convert.ToString(MLP.Errors.arLearningRate[i],
+                    CultureInfo.GetCultureInfo("en-US").NumberFormat);
 
                 string strTime = DateTime.Now.ToString();
                 

@@ -460,12 +460,29 @@ namespace PriteNia2008
 			}
 			long nDataSet = MLP.DataSets.nDataSet;
 			// The thresholds are parsed with en-US number format, so a '.' decimal point is needed
-			// whatever the system locale is. A non-numeric entry throws here, before any group box
-			// is cleared.
-			double ide_threshold1 = Convert.ToDouble(txtThreshold1.Text,
-				CultureInfo.GetCultureInfo("en-US").NumberFormat);
-			double ide_threshold2 = Convert.ToDouble(txtThreshold2.Text,
-				CultureInfo.GetCultureInfo("en-US").NumberFormat);
+			// whatever the system locale is. A non-numeric entry is warned of here, before any
+			// group box is cleared.
+			double ide_threshold1, ide_threshold2;
+			try
+			{
+				ide_threshold1 = Convert.ToDouble(txtThreshold1.Text,
+					CultureInfo.GetCultureInfo("en-US").NumberFormat);
+				ide_threshold2 = Convert.ToDouble(txtThreshold2.Text,
+					CultureInfo.GetCultureInfo("en-US").NumberFormat);
+			}
+			catch
+			{
+				if (blnVietnamese)
+					MessageBox.Show("Hãy nhập lại giá trị ngưỡng!", "Sai giá trị ngưỡng!",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				else if (blnJapanese)
+					MessageBox.Show("しきい値を入力し直して下さい!", "間違いしきい値!",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				else
+					MessageBox.Show("Please re-type the thresholds!", "Incorrect Threshold Value!",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 
 			txtGroup1A.Text = ""; txtGroup2A.Text = ""; txtGroup3A.Text = "";
 			txtGroup1B.Text = ""; txtGroup2B.Text = ""; txtGroup3B.Text = "";

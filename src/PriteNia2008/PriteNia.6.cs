@@ -519,11 +519,11 @@ namespace PriteNia2008
                 msg = "        There are some error in the Input Training Data. \nThe program may not work " +
                 "correctly because lack of Training Data";
             int nSets, nInput, nOutput, nNeurons;
-            // These values are parsed before any file is chosen. Text that is not a number throws
-            // here, before the try block.
-            nSets = Convert.ToInt32(txtNumberOfTrainingSets.Text);
-            nInput = Convert.ToInt32(txtNumberOfInputs.Text);
-            nOutput = Convert.ToInt32(txtNumberOfOutputs.Text);
+            // These values are parsed before any file is chosen. An empty box or text that is not
+            // a number is read as 0.
+            int.TryParse(txtNumberOfTrainingSets.Text, out nSets);
+            int.TryParse(txtNumberOfInputs.Text, out nInput);
+            int.TryParse(txtNumberOfOutputs.Text, out nOutput);
             // A zero or negative count for sets, inputs or outputs leaves the network, the data
             // set and the lists untouched.
             if (nSets < 1) return;
@@ -589,9 +589,10 @@ namespace PriteNia2008
                 ReadingfileName.FilterIndex = 2;
                 ReadingfileName.RestoreDirectory = true;
                 ReadingfileName.ShowDialog();
-                // If the dialog is closed without a file, the method returns here. The buttons
-                // keep their earlier state while the flag stays false.
-                if (ReadingfileName.FileName.Length == 0) return;
+                // If the dialog is closed without a file, the method returns here. The network and
+                // the data set were already made anew and empty, so the buttons are disabled as
+                // after a failed load.
+                if (ReadingfileName.FileName.Length == 0) { DisableButtons(); return; }
 
                 string str = ReadingfileName.FileName,  test = "";
                 // Only the last three characters of the path are compared, after lower-casing, so
@@ -612,7 +613,7 @@ namespace PriteNia2008
                     else
                         button = MessageBox.Show("File extension differs from '.txt' or '.csv'", "データを読む",
                             MessageBoxButtons.OKCancel);
-                    if (button == DialogResult.Cancel) return;
+                    if (button == DialogResult.Cancel) { DisableButtons(); return; }
                 }
 
                 txtFileName.Text = ReadingfileName.FileName;
@@ -621,11 +622,11 @@ namespace PriteNia2008
                 msg = MLP.LoadDataFromTextFile(txtFileName.Text);
                 blnLoadDataOK = true;
             }
-            catch
+            catch (Exception ex)
             {
                 // When an exception is thrown before the loader returns, msg still holds the
-                // prebuilt localized text. The check below shows that text as well.
-                MessageBox.Show(msg, "Reading Text Data", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                // prebuilt localized text. The check below shows that text with the exception's.
+                msg += "\n" + ex.Message;
                 blnLoadDataOK = false;
             }
             // A load that ran but returned anything other than "OK" is treated the same as a
@@ -668,7 +669,7 @@ namespace PriteNia2008
                 if (blnVietnamese)
                     lblMiddleSplitValue.Text = "Chọn giá trị trong [1, " + (MLP.DataSets.nDataSet - 1).ToString() + "]";
                 else if (blnJapanese)
-                    lblMiddleSplitValue.Text = "Choose value on [1, " + (MLP.DataSets.nDataSet - 1).ToString() + "]";
+                    lblMiddleSplitValue.Text = "[1, " + (MLP.DataSets.nDataSet - 1).ToString() + "]の中に割れる価値を選んで下さい";
                 else
                     lblMiddleSplitValue.Text = "Choose value on [1, " + (MLP.DataSets.nDataSet - 1).ToString() + "]";
                 lblMiddleSplitValue.Visible = true;

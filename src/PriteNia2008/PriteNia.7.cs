@@ -41,14 +41,13 @@ namespace PriteNia2008
                     // dOneSampleReponse must hold at least nOutputs values.
                     tOutputData.Rows[i]["NN Outputs"] = dOneSampleReponse[i];
                 }
-                // When no language flag is set this label falls back to " Sample ", not " Label:
-                // ".
+                // When no language flag is set this label falls back to the English " Label: ".
                 if (blnVietnamese) strLabel = " Nhãn: ";
                 else
                     if (blnEnglish) strLabel = " Label: ";
                     else
                         if (blnJapanese) strLabel = " ラベル: ";
-                        else strLabel = " Sample ";
+                        else strLabel = " Label: ";
 
                 txtLabel.Text = strLabel + MLP.DataSets.strLabel[intIndex];
             }

@@ -243,8 +243,8 @@ namespace PriteNia2008
 		{
 			// For output vs training all
 			tChartOutputVisual.Series.Clear();
-			// Both charts are cleared and frozen before the try, so a failure inside it leaves
-			// them empty with repaint off.
+			// Both charts are cleared and frozen before the try; the finally block turns repaint
+			// back on however the refresh ends.
 			tChartOutputVisual.AutoRepaint = false;
 			
 			// For output vs training by NN
@@ -304,9 +304,8 @@ namespace PriteNia2008
 						MLP.ModelingOneDataSet(fInputModelOneData,fOutputModelOneData);	
 						index = LoadDataSet(j, fOutputModelOneData);
 						
-						// A negative index from LoadDataSet aborts the whole refresh. AutoRepaint
-						// is never restored on this path, so both output charts stay frozen until
-						// the next successful refresh.
+						// A negative index from LoadDataSet aborts the whole refresh, leaving the
+						// charts partly drawn.
 						if(index < 0) return;
 						
 						iserOut.Add(MLP.DataSets.fOutputs[j, iOut]);
@@ -351,6 +350,11 @@ namespace PriteNia2008
 					MessageBox.Show("Không thể vẽ đồ thị đầu ra", "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				else // Japanese
 					MessageBox.Show("出力をヂスプライできません", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			finally
+			{
+				tChartOutputVisual.AutoRepaint = true;
+				tChartOutputNNVisual.AutoRepaint = true;
 			}
 		}
 		

@@ -279,6 +279,18 @@ namespace PriteNia.Tests
 		}
 
 		[Fact]
+		public void HelperInitializesTheCallersNetwork()
+		{
+			Type helper = typeof(TaldaRo).Assembly.GetType("MyMultiLayerNeuralNetwork");
+			Type network = helper.GetNestedType("MLP_NN");
+			object[] args = { Activator.CreateInstance(network), 2, 3, 1 };
+			helper.GetMethod("InitMLP").Invoke(Activator.CreateInstance(helper), args);
+			Array output = (Array)network.GetField("OutputLayer").GetValue(args[0]);
+			Assert.Equal(3, network.GetField("nHiddens").GetValue(args[0]));
+			Assert.Equal(3, ((float[])helper.GetNestedType("oneNeuron").GetField("inputs").GetValue(output.GetValue(0))).Length);
+		}
+
+		[Fact]
 		public void DoneTimeCountsSecondsSinceTheStartTime()
 		{
 			DateTime start = DateTime.Now.AddSeconds(-90);

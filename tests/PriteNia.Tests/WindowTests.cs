@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -97,10 +98,21 @@ namespace PriteNia.Tests
 		}
 
 		[Fact]
-		public void LoadReportsBadRowAndAsksForOtherExtensions()
+		public void LoadHandlesBadInputAndCancel()
 		{
 			using (WindowDriver w = new WindowDriver())
 			{
+				// A count that is not a number leaves the loaded data as it was; a cancelled
+				// dialog, after the network is made anew, leaves nothing to train.
+				w.Load(Example, 20, 3, 1);
+				w.Get<TextBox>("txtNumberOfInputs").Text = "x";
+				w.Click("btnBrowseTEXT");
+				Assert.Equal(0.324, w.MLP.DataSets.fInputs[0, 0]);
+				Assert.True(w.Get<Button>("btnTraining").Enabled);
+				w.Load(null, 20, 3, 1);
+				Assert.False(w.Get<Button>("btnTraining").Enabled);
+				Assert.Empty(w.Messages);
+
 				string[] lines = File.ReadAllLines(Example);
 				lines[3] = "3,x,0.5,0.1,0.5,middle";
 				w.Load(WindowDriver.TempFile("bad.csv", lines), 20, 3, 1);
@@ -200,6 +212,20 @@ namespace PriteNia.Tests
 				Assert.Equal(ActivatedFunction.Sigmoid, w.MLP.TrainingParam.HiddenActivatedFunction);
 				Assert.Equal(6, w.MLP.TrainingParam.iLogWeight.iJofWJKlog);
 				Assert.False(w.MLP.TrainingParam.bRandomInput);
+				Assert.Equal(0.01, w.MLP.TrainingParam.fLearningRate);
+
+				// The rate shown after training is read back the same in a comma-decimal culture.
+				CultureInfo culture = CultureInfo.CurrentCulture;
+				CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+				try
+				{
+					w.Click("btnTraining");
+					w.Click("btnTraining");
+				}
+				finally
+				{
+					CultureInfo.CurrentCulture = culture;
+				}
 				Assert.Equal(0.01, w.MLP.TrainingParam.fLearningRate);
 			}
 		}
@@ -357,6 +383,9 @@ namespace PriteNia.Tests
 				Assert.Equal("Please choose other Y!", Assert.Single(w.Messages));
 
 				w.Get<TextBox>("txtYbased").Text = "0";
+				w.Get<TextBox>("txtThreshold1").Text = "low";
+				w.Click("btnPrintResult");
+				Assert.Equal("Please re-type the thresholds!", w.Messages[1]);
 				w.Get<TextBox>("txtThreshold1").Text = "-5";
 				w.Get<TextBox>("txtThreshold2").Text = "5";
 				w.Click("btnPrintResult");
