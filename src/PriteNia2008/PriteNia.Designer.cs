@@ -6,8 +6,9 @@ namespace PriteNia2008
 	public partial class PriteNia : Form
 	{
 		/// <summary>
-		/// Creates every control, lets InitializeComponentPart3 and Part4 set up theirs, lays out
-		/// the rest, wires the handlers and builds the menu and the tabs.
+		/// Creates every control, lets InitializeTrainingLayout and
+		/// InitializeSplitAndNormalizationLayout set up theirs, lays out the rest, wires the
+		/// handlers and builds the menu and the tabs.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -183,8 +184,8 @@ namespace PriteNia2008
 			this.lblEpochProgress.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblEpochProgress.ForeColor = System.Drawing.Color.Navy;
 			this.lblEpochProgress.Location = new System.Drawing.Point(23, 105);
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
+			this.InitializeTrainingLayout();
+			this.InitializeSplitAndNormalizationLayout();
 			this.X.XValues.Order = Steema.TeeChart.Styles.ValueListOrder.Ascending;
 			this.X.YValues.DataMember = "Y";
 			// 

@@ -178,10 +178,6 @@ namespace PriteNia2008
             #endregion
         }
 
-        #region Step 2: Training
-        //+++++++++++++++++++++++++ Step 2: TRAINING +++++++++++++++++++++++++++++++++++++++++++
-
-
         private void hScrollBarSelectTrainingData_ValueChanged(object sender, System.EventArgs e)
         {
             // The scroll bar is one-based, so subtracting 1 gives the zero-based sample index.
@@ -230,7 +226,5 @@ namespace PriteNia2008
             tChartViewY.AutoRepaint = true;
             tChartViewY.Refresh();
         }
-
-        #endregion
 	}
 }

@@ -5,7 +5,7 @@ namespace PriteNia2008 {
         	/// Sets up split, training and normalization controls; one chart overlays desired and
         	/// actual outputs.
         	/// </summary>
-        	private void InitializeComponentPart4() {
+        	private void InitializeSplitAndNormalizationLayout() {
 
 				this.radRandomSplit.TabStop = true;
 				this.radRandomSplit.Text = "Randomly split";

@@ -13,11 +13,10 @@ namespace PriteNia2008
     public partial class PriteNia : Form
     {
 
-        #region MyRegion
         /// <summary>
         /// Lays out the training controls and wires their click and check handlers.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeTrainingLayout()
         {
         	this.lblEpochProgress.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
         	this.lblEpochProgress.Name = "lblEpochProgress";
@@ -870,6 +869,5 @@ namespace PriteNia2008
         	this.radRandomSplit.Size = new System.Drawing.Size(196, 31);
         	this.radRandomSplit.TabIndex = 3;
         }
-		#endregion
     }
 }
