@@ -340,18 +340,18 @@ namespace PriteNia
             for (m_i = 0; m_i < Layers.nInputs; m_i++)
 
                 for (m_j = 0; m_j < Layers.nHiddens; m_j++)
-                    Weights.fWIJ[m_i, m_j] = (double)((2.4 / Layers.nHiddens) * (-0.5 + m_objRandom.NextDouble()));
+                    Weights.fWIJ[m_i, m_j] = (2.4 / Layers.nHiddens) * (-0.5 + m_objRandom.NextDouble());
 
             for (m_j = 0; m_j < Layers.nHiddens; m_j++)
             {
                 for (m_k = 0; m_k < Layers.nOutputs; m_k++)
-                    Weights.fWJK[m_j, m_k] = (double)((2.4f / Layers.nOutputs) * (-0.5 + m_objRandom.NextDouble()));
+                    Weights.fWJK[m_j, m_k] = (2.4f / Layers.nOutputs) * (-0.5 + m_objRandom.NextDouble());
 
-                Weights.fTetaJ[m_j] = (double)((2.4f / Layers.nHiddens) * (-0.5 + m_objRandom.NextDouble()));
+                Weights.fTetaJ[m_j] = (2.4f / Layers.nHiddens) * (-0.5 + m_objRandom.NextDouble());
             }
 
             for (m_k = 0; m_k < Layers.nOutputs; m_k++)
-                Weights.fTetaK[m_k] = (double)((2.4f / Layers.nOutputs) * (-0.5 + m_objRandom.NextDouble()));
+                Weights.fTetaK[m_k] = (2.4f / Layers.nOutputs) * (-0.5 + m_objRandom.NextDouble());
         }
         /// <summary>
         /// Ln, Log10 and Sqrt are made odd-symmetric: the magnitude is transformed, the sign is
@@ -366,36 +366,36 @@ namespace PriteNia
             {
                 case NormalizationMethod.Ln:
                     if (x > 0)
-                        return (double)Math.Log((double)x);
+                        return Math.Log(x);
                     else
                         if (x < 0)
-                            return (double)(-1.0) * (double)Math.Log((double)(x * -1));
+                            return (-1.0) * Math.Log(x * -1);
                         else
                             return 0.0;
 
                 case NormalizationMethod.Log10:
                     if (x > 0)
-                        return (double)Math.Log10((double)x);
+                        return Math.Log10(x);
                     else
                         if (x < 0)
-                            return (double)(-1.0) * (double)Math.Log10((double)(x * -1));
+                            return (-1.0) * Math.Log10(x * -1);
                         else
                             return 0.0;
 
                 case NormalizationMethod.Sqrt:
                     if (x > 0)
-                        return (double)Math.Sqrt((double)x);
+                        return Math.Sqrt(x);
                     else
                         if (x < 0)
-                            return (double)(-1.0) * (double)Math.Sqrt((double)(x * -1));
+                            return (-1.0) * Math.Sqrt(x * -1);
                         else
                             return 0.0;
 
                 case NormalizationMethod.ArcTan:
-                    return (double)Math.Atan((double)x);
+                    return Math.Atan(x);
 
                 case NormalizationMethod.ArcSinh:
-                    return (double)Math.Log(x + Math.Sqrt((x * x) + 1));
+                    return Math.Log(x + Math.Sqrt((x * x) + 1));
 
                 case NormalizationMethod.Linear:
                     // If every value in the matrix is equal, fMax - fMin is 0 and the double
@@ -481,64 +481,64 @@ namespace PriteNia
             switch (TypeOfAF)
             {
                 case ActivatedFunction.Linear:
-                    return (double)((2.0) * x);
+                    return (2.0) * x;
                 case ActivatedFunction.Identity:
                     return x;
                 // Range is -0.1..1.1; x = 0 gives 0.5, so targets of 0 and 1 are reached at finite
                 // inputs.
                 case ActivatedFunction.Sigmoid:
-                    return (double)((1.2) / (1 + Math.Exp(-x)) - 0.1);
+                    return (1.2) / (1 + Math.Exp(-x)) - 0.1;
                 // Range is -constA..constA, and x = 0 gives 0.
                 case ActivatedFunction.HyperTanh:
-                    return (double)((const2A / (1 + Math.Exp(-constB * x))) - constA);
+                    return (const2A / (1 + Math.Exp(-constB * x))) - constA;
                 // Range is -1.3..1.1.
                 case ActivatedFunction.Tanh:
-                    return (double)(1.2 * (Math.Exp(x) - Math.Exp(-x)) / (Math.Exp(x) + Math.Exp(-x))) - 0.1f;
+                    return (1.2 * (Math.Exp(x) - Math.Exp(-x)) / (Math.Exp(x) + Math.Exp(-x))) - 0.1f;
                 case ActivatedFunction.ArcTan:
-                    return (double)Math.Atan(x);
+                    return Math.Atan(x);
                 case ActivatedFunction.ArcCotan:
-                    return (double)((Math.PI / 2) - Math.Atan(x));
+                    return (Math.PI / 2) - Math.Atan(x);
                 case ActivatedFunction.ArcSinh:
-                    return (double)Math.Log((x + Math.Sqrt(x * x + 1)));
+                    return Math.Log((x + Math.Sqrt(x * x + 1)));
                 case ActivatedFunction.InvertAbs:
-                    return (double)((1.5 * x) / (1 + Math.Abs(x)));
+                    return (1.5 * x) / (1 + Math.Abs(x));
                 case ActivatedFunction.Scah:
-                    return (double)(2.2f / ((Math.Exp(x) + Math.Exp(-x))) - 0.1f);
+                    return 2.2f / ((Math.Exp(x) + Math.Exp(-x))) - 0.1f;
                 case ActivatedFunction.Sin:
-                    return (double)(1.1f * Math.Sin(x));
+                    return 1.1f * Math.Sin(x);
                 case ActivatedFunction.Cos:
-                    return (double)(1.1f * Math.Cos(x));
+                    return 1.1f * Math.Cos(x);
                 case ActivatedFunction.ExpMinusX:
-                    return (double)Math.Exp(-x);
+                    return Math.Exp(-x);
                 case ActivatedFunction.ExpX:
-                    return (double)Math.Exp(x);
+                    return Math.Exp(x);
                 case ActivatedFunction.Cubic:
-                    return (double)Math.Pow(x, 3);
+                    return Math.Pow(x, 3);
                 case ActivatedFunction.Quadratic:
-                    return (double)Math.Pow(x, 2);
+                    return Math.Pow(x, 2);
                 // At x = 0 this is 0 / 0 and yields NaN; AtanXoverX below behaves the same.
                 case ActivatedFunction.SinXoverX:
-                    return (double)(1.5 * Math.Sin(x) / x);
+                    return 1.5 * Math.Sin(x) / x;
                 case ActivatedFunction.AtanXoverX:
-                    return (double)(1.2f * Math.Atan(x) / x);
+                    return 1.2f * Math.Atan(x) / x;
                 case ActivatedFunction.XoverEpx:
-                    return (double)(3.0 * x * Math.Exp(-1 * x));
+                    return 3.0 * x * Math.Exp(-1 * x);
                 case ActivatedFunction.Gaussian:
-                    return (double)Math.Exp(-x * x);
+                    return Math.Exp(-x * x);
                 case ActivatedFunction.SinGaussian:
-                    return (double)(3.0 * (Math.Sin(x) * Math.Exp(-x * x)));
+                    return 3.0 * (Math.Sin(x) * Math.Exp(-x * x));
                 case ActivatedFunction.CosGaussian:
-                    return (double)(1.2f * (Math.Cos(x) * Math.Exp(-x * x)));
+                    return 1.2f * (Math.Cos(x) * Math.Exp(-x * x));
                 case ActivatedFunction.LinearGaussian:
-                    return (double)(2.5 * x * Math.Exp(-x * x));
+                    return 2.5 * x * Math.Exp(-x * x);
                 case ActivatedFunction.QuadraticGaussian:
-                    return (double)(3.0 * x * x * Math.Exp(-x * x));
+                    return 3.0 * x * x * Math.Exp(-x * x);
                 case ActivatedFunction.CubicGaussian:
-                    return (double)(3.0 * x * x * x * Math.Exp(-x * x));
+                    return 3.0 * x * x * x * Math.Exp(-x * x);
                 case ActivatedFunction.XsinX:
-                    return (double)(x * Math.Sin(x));
+                    return x * Math.Sin(x);
                 case ActivatedFunction.XcosX:
-                    return (double)(x * Math.Cos(x));
+                    return x * Math.Cos(x);
                 default:
                     return 0;
             }
@@ -552,59 +552,59 @@ namespace PriteNia
             switch (TypeOfAF)
             {
                 case ActivatedFunction.Linear:
-                    return (double)(2.0);
+                    return 2.0;
                 case ActivatedFunction.Identity:
                     return 1;
                 case ActivatedFunction.Sigmoid:
-                    return (double)(1.2 * Math.Exp(-x) / ((1 + Math.Exp(-x)) * (1 + Math.Exp(-x))));
+                    return 1.2 * Math.Exp(-x) / ((1 + Math.Exp(-x)) * (1 + Math.Exp(-x)));
                 case ActivatedFunction.HyperTanh:
-                    return (double)(2.289144 * Math.Exp(-0.667 * x) / Math.Pow((1 + Math.Exp(-0.667 * x)), 2));
+                    return 2.289144 * Math.Exp(-0.667 * x) / Math.Pow((1 + Math.Exp(-0.667 * x)), 2);
                 case ActivatedFunction.Tanh:
-                    return (double)(4.8 / Math.Pow((Math.Exp(x) + Math.Exp(-x)), 2));
+                    return 4.8 / Math.Pow((Math.Exp(x) + Math.Exp(-x)), 2);
                 case ActivatedFunction.ArcTan:
-                    return (double)(1 / (1 + x * x));
+                    return 1 / (1 + x * x);
                 case ActivatedFunction.ArcCotan:
-                    return (double)(-1 / (1 + x * x));
+                    return -1 / (1 + x * x);
                 case ActivatedFunction.ArcSinh:
-                    return (double)(1 / Math.Sqrt((x * x) + 1));
+                    return 1 / Math.Sqrt((x * x) + 1);
                 case ActivatedFunction.InvertAbs:
-                    return (double)(1.5 / Math.Pow(1 + Math.Abs(x), 2));
+                    return 1.5 / Math.Pow(1 + Math.Abs(x), 2);
                 case ActivatedFunction.Scah:
-                    return (double)((-2.2) / (Math.Exp(x) + Math.Exp(-x)) * (Math.Exp(x) - Math.Exp(-x)) / (Math.Exp(x) + Math.Exp(-x)));
+                    return (-2.2) / (Math.Exp(x) + Math.Exp(-x)) * (Math.Exp(x) - Math.Exp(-x)) / (Math.Exp(x) + Math.Exp(-x));
                 case ActivatedFunction.Sin:
-                    return (double)(1.1f * Math.Cos(x));
+                    return 1.1f * Math.Cos(x);
                 case ActivatedFunction.Cos:
-                    return (double)(-1.1f * Math.Sin(x));
+                    return -1.1f * Math.Sin(x);
                 case ActivatedFunction.ExpMinusX:
-                    return (double)(-1.0 * Math.Exp(-x));
+                    return -1.0 * Math.Exp(-x);
                 case ActivatedFunction.ExpX:
-                    return (double)Math.Exp(x);
+                    return Math.Exp(x);
                 case ActivatedFunction.Cubic:
-                    return (double)(3 * (x * x));
+                    return 3 * (x * x);
                 case ActivatedFunction.Quadratic:
-                    return (double)(2 * x);
+                    return 2 * x;
                 case ActivatedFunction.SinXoverX:
-                    return (double)(1.5 * (Math.Cos(x) / x - Math.Sin(x) / (x * x)));
+                    return 1.5 * (Math.Cos(x) / x - Math.Sin(x) / (x * x));
                 case ActivatedFunction.AtanXoverX:
-                    return (double)(1.2f * (1 / (x * x * x + x) - Math.Atan(x) / (x * x)));
+                    return 1.2f * (1 / (x * x * x + x) - Math.Atan(x) / (x * x));
                 case ActivatedFunction.XoverEpx:
-                    return (double)(3.0 * (1 - x) * Math.Exp(-1 * x));
+                    return 3.0 * (1 - x) * Math.Exp(-1 * x);
                 case ActivatedFunction.Gaussian:
-                    return (double)(-2.0 * x * Math.Exp(-x * x));
+                    return -2.0 * x * Math.Exp(-x * x);
                 case ActivatedFunction.SinGaussian:
-                    return (double)(3.0 * (Math.Exp(-x * x) * (Math.Cos(x) - 2 * x * Math.Sin(x))));
+                    return 3.0 * (Math.Exp(-x * x) * (Math.Cos(x) - 2 * x * Math.Sin(x)));
                 case ActivatedFunction.CosGaussian:
-                    return (double)(1.2f * (Math.Exp(-x * x) * (-1 * Math.Sin(x) - 2 * x * Math.Cos(x))));
+                    return 1.2f * (Math.Exp(-x * x) * (-1 * Math.Sin(x) - 2 * x * Math.Cos(x)));
                 case ActivatedFunction.LinearGaussian:
-                    return (double)(2.5 * (1 - 2 * x * x) * Math.Exp(-x * x));
+                    return 2.5 * (1 - 2 * x * x) * Math.Exp(-x * x);
                 case ActivatedFunction.QuadraticGaussian:
-                    return (double)(6.0 * (x - x * x * x) * Math.Exp(-x * x));
+                    return 6.0 * (x - x * x * x) * Math.Exp(-x * x);
                 case ActivatedFunction.CubicGaussian:
-                    return (double)(3.0 * (x * x) * (3 - 2 * x * x) * Math.Exp(-x * x));
+                    return 3.0 * (x * x) * (3 - 2 * x * x) * Math.Exp(-x * x);
                 case ActivatedFunction.XsinX:
-                    return (double)(x * Math.Cos(x) + Math.Sin(x));
+                    return x * Math.Cos(x) + Math.Sin(x);
                 case ActivatedFunction.XcosX:
-                    return (double)(-x * Math.Sin(x) + Math.Cos(x));
+                    return -x * Math.Sin(x) + Math.Cos(x);
                 default:
                     return 0;
             }
@@ -623,7 +623,7 @@ namespace PriteNia
         }
         private double dOutputDerivative(double x)
         {
-            return dDerivativeValue(x, TrainingParam.OutputActivatedFunction); ;
+            return dDerivativeValue(x, TrainingParam.OutputActivatedFunction);
         }
 
         /// <summary>
@@ -666,7 +666,6 @@ namespace PriteNia
                 return 0;
             else
             {
-                j = 0;
                 Errors.dTestingSSE = 0;
                 for (j = 0; j < TestingSets.nDataSet; j++)
                 {
@@ -920,8 +919,7 @@ namespace PriteNia
             Errors.arTrainingError[iCurrentIteration] = Errors.dTrainingMSE;
             // Testing runs after all of this epoch's updates, so it sees the end-of-epoch weights.
             // The training MSE was summed while the weights were still changing row by row.
-            double x = OneEpochTesting();
-            Errors.arTestingError[iCurrentIteration] = x;
+            Errors.arTestingError[iCurrentIteration] = OneEpochTesting();
 
             return Errors.dTrainingMSE;
         }
@@ -957,11 +955,10 @@ namespace PriteNia
             else
                 strOutOfRange = "        There are some error in the Input Training Data. \nThe program may not work correctly because lack of Training Data";
 
-            string ext = "";
             // The extension is the last three characters, compared case-insensitively, so ".CSV" is
             // read as comma-separated. Names shorter than three characters throw here, outside the
             // try blocks.
-            ext = strFileName[strFileName.Length - 3].ToString() +
+            string ext = strFileName[strFileName.Length - 3].ToString() +
                 strFileName[strFileName.Length - 2].ToString() +
                 strFileName[strFileName.Length - 1].ToString();
             try
@@ -996,11 +993,10 @@ namespace PriteNia
                 r = new System.IO.StreamReader(f);
                 char splChar = ',';
                 if (ext.ToLower() != "csv")
-                    splChar = char.Parse("\t");
-                string[] split_data = new string[1];
+                    splChar = '\t';
                 // The header uses the data layout: column 0 is skipped, and input then output
                 // names follow.
-                split_data = r.ReadLine().Split(splChar);
+                string[] split_data = r.ReadLine().Split(splChar);
                 for (int i = 0; i < Layers.nInputs; i++)
                     DataSets.strInputName[i] = split_data[i + 1];
                 for (int i = 0; i < Layers.nOutputs; i++)
@@ -1322,7 +1318,6 @@ namespace PriteNia
         /// </summary>
         public string LastTrainedInformation()
         {
-            string info = "";
             string code1 = "";
             string code2 = "";
             if (TrainingParam.Language == Languages.English)
@@ -1406,11 +1401,9 @@ namespace PriteNia
             else if (TrainingParam.Language == Languages.Vietnamese)
                 info7 = "; Số lần lặp: " + Errors.nTakenIteration.ToString() + ";";
 
-            info = info2 + "; " + info1 +
+            return info2 + "; " + info1 +
                 info3 + info4 + info5 +
                 info6 + info7;
-
-            return info;
 
         }
 
@@ -1500,7 +1493,6 @@ namespace PriteNia
         public void SaveErrors(string FileName)
         {
             int i;
-            string Info = LastTrainedInformation();
 
             System.IO.StreamWriter sW = new System.IO.StreamWriter(FileName, false, System.Text.Encoding.Unicode);
             sW.WriteLine("PRITENIA by DorvaNo 2004-2011");
@@ -1568,16 +1560,16 @@ namespace PriteNia
             // Write fWIJ, J
             for (i = 0; i < Layers.nInputs; i++)
                 for (j = 0; j < Layers.nHiddens; j++)
-                    br.Write((double)(Weights.fWIJ[i, j]));
+                    br.Write(Weights.fWIJ[i, j]);
             for (j = 0; j < Layers.nHiddens; j++)
-                br.Write((double)Weights.fTetaJ[j]);
+                br.Write(Weights.fTetaJ[j]);
 
             // Write fWJK, J
             for (j = 0; j < Layers.nHiddens; j++)
                 for (i = 0; i < Layers.nOutputs; i++)
-                    br.Write((double)(Weights.fWJK[j, i]));
+                    br.Write(Weights.fWJK[j, i]);
             for (i = 0; i < Layers.nOutputs; i++)
-                br.Write((double)Weights.fTetaK[i]);
+                br.Write(Weights.fTetaK[i]);
 
             br.Flush();
             br.Close();
@@ -1608,16 +1600,16 @@ namespace PriteNia
 
                 for (i = 0; i < Layers.nInputs; i++)
                     for (j = 0; j < Layers.nHiddens; j++)
-                        Weights.fWIJ[i, j] = (double)br.ReadDouble();
+                        Weights.fWIJ[i, j] = br.ReadDouble();
                 for (j = 0; j < Layers.nHiddens; j++)
-                    Weights.fTetaJ[j] = (double)br.ReadDouble();
+                    Weights.fTetaJ[j] = br.ReadDouble();
 
                 // Read fWJK, K
                 for (j = 0; j < Layers.nHiddens; j++)
                     for (i = 0; i < Layers.nOutputs; i++)
-                        Weights.fWJK[j, i] = (double)br.ReadDouble();
+                        Weights.fWJK[j, i] = br.ReadDouble();
                 for (i = 0; i < Layers.nOutputs; i++)
-                    Weights.fTetaK[i] = (double)br.ReadDouble();
+                    Weights.fTetaK[i] = br.ReadDouble();
                 br.Close();
 
             }
