@@ -594,11 +594,10 @@ namespace PriteNia2008
                 // after a failed load.
                 if (ReadingfileName.FileName.Length == 0) { DisableButtons(); return; }
 
-                string str = ReadingfileName.FileName,  test = "";
+                string str = ReadingfileName.FileName;
                 // Only the last three characters of the path are compared, after lower-casing, so
                 // "data.CSV" passes and "data.tsv" asks for confirmation.
-                test = str[str.Length - 3].ToString() + str[str.Length - 2].ToString() + str[str.Length - 1].ToString();
-                test = test.ToLower();
+                string test = (str[str.Length - 3].ToString() + str[str.Length - 2].ToString() + str[str.Length - 1].ToString()).ToLower();
                 // Any other extension is still allowed: OK goes on to load the file, and only
                 // Cancel stops.
                 if (test != "txt" && test != "csv")
@@ -643,7 +642,7 @@ namespace PriteNia2008
                 hScrollBarSelectTrainingData.Minimum = 1;
                 // The scrollbar maximum uses nDataSet, which is also the upper end of the split
                 // range plus one.
-                hScrollBarSelectTrainingData.Maximum = Convert.ToInt32(MLP.DataSets.nDataSet);
+                hScrollBarSelectTrainingData.Maximum = MLP.DataSets.nDataSet;
                 hScrollBarSelectTrainingData.Enabled = true;
                 cboTrainingSet.Items.Clear();
                 cboTrainingSet.Items.Add("All TrainingData");

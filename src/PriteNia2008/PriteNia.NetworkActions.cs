@@ -105,8 +105,8 @@ namespace PriteNia2008
 			
 			for (int i = 0; i < actFun; i++)
 			{
-				cboHiddenActivatedFunction.Items.Add(("" + (ActivatedFunction) i).ToString());
-				cboOutputActivatedFunction.Items.Add(("" + (ActivatedFunction) i).ToString());
+				cboHiddenActivatedFunction.Items.Add(((ActivatedFunction) i).ToString());
+				cboOutputActivatedFunction.Items.Add(((ActivatedFunction) i).ToString());
 			}
 			// Index 3 is the fourth ActivatedFunction value. Both layers start with the same
 			// function.
@@ -118,13 +118,7 @@ namespace PriteNia2008
 			for (int i = 5; i < 100; i += 5)
 				cboSplitRatio.Items.Add(i.ToString());
 			// Items start at 5 in steps of 5, so index 13 is 5 × 14 = 70 percent.
-			cboSplitRatio.SelectedIndex = 15 - 2;
-			
-			try
-			{
-			}
-			catch
-			{}
+			cboSplitRatio.SelectedIndex = 13;
 		}
 
 		private void DisableButtons()
@@ -146,8 +140,7 @@ namespace PriteNia2008
 		/// </summary>
 		private void splitText(string strIn, ref string txt1, ref string txt2)
 		{
-			string strTemp = strIn; 
-			string[] words = strTemp.Split(':');
+			string[] words = strIn.Split(':');
 			txt1 = words[0]; txt2 = words[1];
 		}
 		/// <summary>
@@ -198,7 +191,6 @@ namespace PriteNia2008
 		private void btnSplit_Click(object sender, System.EventArgs e)
 		{
 			int val;
-			string str;
 			if (radMiddleSplit.Checked)
 			{
 				 val = 0;
@@ -212,7 +204,7 @@ namespace PriteNia2008
 				// fails to parse stays 0 and is rejected here.
 				if (val >= MLP.DataSets.nDataSet  || val <= 0) 
 				{
-					str="";
+					string str;
 					if (blnVietnamese)  str="Hãy chọn số đúng trong khoảng 1 tới ";
 					else if (blnJapanese)  str="有効な数を選んで下さい：0 ～ ";
 					else  str="Please choose a valid number between 0 and ";
@@ -225,7 +217,7 @@ namespace PriteNia2008
 				MLP.DataSplitOptions.SplitOptions = SplitOption.Middle; 
 				// The text is parsed a second time. It passed the check above, so this parse gives
 				// the same value.
-				MLP.DataSplitOptions.iMiddle = Convert.ToInt32(txtMiddleSplitValue.Text); ;
+				MLP.DataSplitOptions.iMiddle = Convert.ToInt32(txtMiddleSplitValue.Text);
 				MLP.SplitData();
 			}
 			else
@@ -458,7 +450,7 @@ namespace PriteNia2008
 				}
 				return;
 			}
-			long nDataSet = MLP.DataSets.nDataSet;
+			int nDataSet = MLP.DataSets.nDataSet;
 			// The thresholds are parsed with en-US number format, so a '.' decimal point is needed
 			// whatever the system locale is. A non-numeric entry is warned of here, before any
 			// group box is cleared.
@@ -490,7 +482,7 @@ namespace PriteNia2008
 			double[] dataOutput = new double[MLP.GetLayers.GetOutputNeurons()];
 			// The bar's maximum equals the data set count, so Value only runs from 0 to nDataSet-1
 			// in the loop.
-			prgBarPrintResult.Maximum = (int)nDataSet;
+			prgBarPrintResult.Maximum = nDataSet;
 			prgBarPrintResult.Minimum = 0;
 			for (i = 0; i < nDataSet; i++)
 			{

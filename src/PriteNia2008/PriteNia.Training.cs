@@ -60,10 +60,10 @@ namespace PriteNia2008
             try
             {
                 nEpoch = System.Convert.ToInt32(txtLimitIterations.Text);
-                // Converting "abc" always throws, so a count below 1 goes to the same catch and
-                // message as text that is not a number.
+                // A count below 1 goes to the same catch and message as text that is not a
+                // number.
                 if (nEpoch < 1)
-                    nEpoch = System.Convert.ToInt32("abc");
+                    throw new FormatException();
             }
             catch
             {
@@ -79,9 +79,9 @@ namespace PriteNia2008
             {
                 // The en-US number format needs a dot as decimal separator, so "0,1" does not give
                 // 0.1 here.
-                MLP.TrainingParam.fLearningRate = (double)System.Convert.ToDouble(txtLearningRate.Text, 
+                MLP.TrainingParam.fLearningRate = System.Convert.ToDouble(txtLearningRate.Text, 
                     CultureInfo.GetCultureInfo("en-US").NumberFormat );
-                MLP.TrainingParam.fMseRequired = (double)System.Convert.ToDouble(txtRequiredMSE.Text, 
+                MLP.TrainingParam.fMseRequired = System.Convert.ToDouble(txtRequiredMSE.Text, 
                     CultureInfo.GetCultureInfo("en-US").NumberFormat);
             }
             catch
@@ -176,11 +176,9 @@ namespace PriteNia2008
                     //Double calculate process to checking NaN number.
                     dblError = MLP.OneEpochTraining(i);
 
-                    // A NaN error stops the run at once. The comparisons with NaN are always
-                    // false, so only Double.IsNaN detects it. Nothing after the loop runs, so the
+                    // A NaN error stops the run at once. Nothing after the loop runs, so the
                     // charts and summary are not updated.
-                    if ((dblError == double.NaN) || (Double.IsNaN(dblError)) ||
-                    (dblError == Double.NaN) || (Double.IsNaN(dblError)))
+                    if (Double.IsNaN(dblError))
                     {
                         string msg;
                         if (blnVietnamese) msg = "Lỗi học hiện tại là NaN. "+
@@ -220,8 +218,8 @@ namespace PriteNia2008
                     int itestingError = System.Convert.ToInt32(MLP.Errors.arTestingError[i] * 1000.0);
                     
                     //Error
-                    if (itrainingError > 1e3)   itrainingError = (int)1e3;
-                    if (itestingError > 1e3)    itestingError = (int)1e3;
+                    if (itrainingError > 1000)   itrainingError = 1000;
+                    if (itestingError > 1000)    itestingError = 1000;
 
                     prgTrainingMSE.Value = itrainingError;
                     prgTestingMSE.Value = itestingError;
@@ -325,7 +323,6 @@ namespace PriteNia2008
                 tChartLearningRate.AutoRepaint = true;
                 tChartLearningRate.Refresh();
 
-                tChartErrorGraph.AutoRepaint = false;
                 tChartErrorGraph.AutoRepaint = true;
                 tChartErrorGraph.Refresh();
 
@@ -334,8 +331,6 @@ namespace PriteNia2008
                 txtLearningRate.Text = System.Convert.ToString(MLP.Errors.arLearningRate[i],
                     CultureInfo.GetCultureInfo("en-US").NumberFormat);
 
-                string strTime = DateTime.Now.ToString();
-                
                 // Splits seconds into parts. For example, 3725 gives 1 hours, 2 minutes, 5
                 // seconds. Zero hours and zero minutes are left out, but seconds always appear.
                 int secs = dtc.DoneTime;
