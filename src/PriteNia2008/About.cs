@@ -15,7 +15,7 @@ namespace PriteNia2008
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Button btnOK;
-		private System.Windows.Forms.Label lblAibo;
+		private System.Windows.Forms.Label lblPhotoCaption;
 		private System.Windows.Forms.PictureBox pictureBox;
 		private string strLanguage;
 
@@ -42,7 +42,7 @@ namespace PriteNia2008
 			this.label2 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.btnOK = new System.Windows.Forms.Button();
-			this.lblAibo = new System.Windows.Forms.Label();
+			this.lblPhotoCaption = new System.Windows.Forms.Label();
 			this.pictureBox = new System.Windows.Forms.PictureBox();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox)).BeginInit();
 			this.SuspendLayout();
@@ -86,15 +86,15 @@ namespace PriteNia2008
 			this.btnOK.UseVisualStyleBackColor = false;
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			// 
-			// lblAibo
+			// lblPhotoCaption
 			// 
-			this.lblAibo.Enabled = false;
-			this.lblAibo.Location = new System.Drawing.Point(10, 271);
-			this.lblAibo.Name = "lblAibo";
-			this.lblAibo.Size = new System.Drawing.Size(190, 33);
-			this.lblAibo.TabIndex = 186;
-			this.lblAibo.Text = "The author and his son.";
-			this.lblAibo.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.lblPhotoCaption.Enabled = false;
+			this.lblPhotoCaption.Location = new System.Drawing.Point(10, 271);
+			this.lblPhotoCaption.Name = "lblPhotoCaption";
+			this.lblPhotoCaption.Size = new System.Drawing.Size(190, 33);
+			this.lblPhotoCaption.TabIndex = 186;
+			this.lblPhotoCaption.Text = "The author and his son.";
+			this.lblPhotoCaption.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
 			// pictureBox
 			// 
@@ -118,7 +118,7 @@ namespace PriteNia2008
 			this.Controls.Add(this.label2);
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.btnOK);
-			this.Controls.Add(this.lblAibo);
+			this.Controls.Add(this.lblPhotoCaption);
 			this.Controls.Add(this.pictureBox);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
@@ -190,13 +190,13 @@ namespace PriteNia2008
 				// cleared so no text sits under an empty picture.
 				pictureBox.Image=Image.FromFile(Environment.CurrentDirectory + @"\spiceauth");
 				if (strLanguage == "Vietnamese")
-					lblAibo.Text = "Tác giả và con trai \r\n(Hè 2007).";
+					lblPhotoCaption.Text = "Tác giả và con trai \r\n(Hè 2007).";
 				else
-					lblAibo.Text = "The author and his son\r\n(Summer 2007).";
+					lblPhotoCaption.Text = "The author and his son\r\n(Summer 2007).";
 			}
 			catch
 			{
-				lblAibo.Text = "";
+				lblPhotoCaption.Text = "";
 			}
 		}
 

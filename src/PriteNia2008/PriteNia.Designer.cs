@@ -33,7 +33,7 @@ namespace PriteNia2008
 			this.radViewAll = new System.Windows.Forms.RadioButton();
 			this.tabPrintResult = new System.Windows.Forms.TabPage();
 			this.lblTestingData = new System.Windows.Forms.Label();
-			this.lblTraningData = new System.Windows.Forms.Label();
+			this.lblTrainingData = new System.Windows.Forms.Label();
 			this.lblOutputBasedOn = new System.Windows.Forms.Label();
 			this.txtYbased = new System.Windows.Forms.TextBox();
 			this.txtGroup1B = new System.Windows.Forms.TextBox();
@@ -576,13 +576,13 @@ namespace PriteNia2008
 			this.lblNote.TabIndex = 9;
 			this.lblNote.Text = "NOTE: Group input data into 3 class, based output value Y0!";
 			// 
-			// lblTraningData
+			// lblTrainingData
 			// 
-			this.lblTraningData.Location = new System.Drawing.Point(180, 120);
-			this.lblTraningData.Name = "lblTraningData";
-			this.lblTraningData.Size = new System.Drawing.Size(550, 24);
-			this.lblTraningData.TabIndex = 10;
-			this.lblTraningData.Text = "Training Data";
+			this.lblTrainingData.Location = new System.Drawing.Point(180, 120);
+			this.lblTrainingData.Name = "lblTrainingData";
+			this.lblTrainingData.Size = new System.Drawing.Size(550, 24);
+			this.lblTrainingData.TabIndex = 10;
+			this.lblTrainingData.Text = "Training Data";
 			// 
 			// lblTestingData
 			// 
@@ -871,7 +871,7 @@ namespace PriteNia2008
 			this.tabPrintResult.Controls.Add(this.btnPrintResultCsv);
 			this.tabPrintResult.Controls.Add(this.prgBarPrintResult);
 			this.tabPrintResult.Controls.Add(this.lblNote);
-			this.tabPrintResult.Controls.Add(this.lblTraningData);
+			this.tabPrintResult.Controls.Add(this.lblTrainingData);
 			this.tabPrintResult.Controls.Add(this.lblTestingData);
 			this.tabPrintResult.Controls.Add(this.lblGroup1);
 			this.tabPrintResult.Controls.Add(this.txtGroup1A);

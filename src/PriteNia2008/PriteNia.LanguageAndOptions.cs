@@ -85,7 +85,7 @@ namespace PriteNia2008
             lblOutputBasedOn.Text=("Output Based (Y)");
             btnPrintResult.Text =("Print Result");
             btnPrintResultCsv.Text =("Save Result to Text");
-            lblTraningData.Text =("Training Data");
+            lblTrainingData.Text =("Training Data");
             lblTestingData.Text =("Testing Data");
             lblGroup1.Text =("Group 1 < Threshold 1");
             lblGroup2.Text =("Thresold 2 > Group 2 > Threshold 1");
@@ -196,7 +196,7 @@ namespace PriteNia2008
 		    lblOutputBasedOn	.Text=("出力の基に");
 		    btnPrintResult	.Text=("結果をプリント");
 		    btnPrintResultCsv	.Text=("結果を保存");
-		    lblTraningData	.Text=("学習データ");
+		    lblTrainingData	.Text=("学習データ");
 		    lblTestingData	.Text=("テストデータ");
 		    lblGroup1	.Text=("グループ１＜閾値1");
 		    lblGroup2	.Text=("閾値2＞グループ２＞閾値1");
@@ -301,7 +301,7 @@ namespace PriteNia2008
 		    lblOutputBasedOn.Text =("Đầu ra dựa trên (Y)");
 		    btnPrintResult.Text =("In kết quả");
 		    btnPrintResultCsv.Text =("Lưu kết quả");
-            lblTraningData.Text= "Dữ liệu đào tạo";
+            lblTrainingData.Text= "Dữ liệu đào tạo";
             lblTestingData.Text= "Dữ liệu kiểm tra";
             lblGroup1.Text= "Nhóm 1 < Ngưỡng 1";
             lblGroup2.Text= "Ngưỡng 2 > Nhóm 2 > Ngưỡng 1";
@@ -583,24 +583,24 @@ namespace PriteNia2008
                 // The flag is cleared first so that a failed or cancelled load does not count as
                 // loaded.
                 blnLoadDataOK = false;
-                OpenFileDialog ReadingfileName = new OpenFileDialog();
-                ReadingfileName.Filter = "TEXT files (*.txt)|*.txt|CSV files (*.csv)|*.csv|All files (*.*)|*.*";
+                OpenFileDialog loadFile = new OpenFileDialog();
+                loadFile.Filter = "TEXT files (*.txt)|*.txt|CSV files (*.csv)|*.csv|All files (*.*)|*.*";
                 // FilterIndex is one-based, so 2 selects the CSV filter by default.
-                ReadingfileName.FilterIndex = 2;
-                ReadingfileName.RestoreDirectory = true;
-                ReadingfileName.ShowDialog();
+                loadFile.FilterIndex = 2;
+                loadFile.RestoreDirectory = true;
+                loadFile.ShowDialog();
                 // If the dialog is closed without a file, the method returns here. The network and
                 // the data set were already made anew and empty, so the buttons are disabled as
                 // after a failed load.
-                if (ReadingfileName.FileName.Length == 0) { DisableButtons(); return; }
+                if (loadFile.FileName.Length == 0) { DisableButtons(); return; }
 
-                string str = ReadingfileName.FileName;
+                string str = loadFile.FileName;
                 // Only the last three characters of the path are compared, after lower-casing, so
                 // "data.CSV" passes and "data.tsv" asks for confirmation.
-                string test = (str[str.Length - 3].ToString() + str[str.Length - 2].ToString() + str[str.Length - 1].ToString()).ToLower();
+                string ext = (str[str.Length - 3].ToString() + str[str.Length - 2].ToString() + str[str.Length - 1].ToString()).ToLower();
                 // Any other extension is still allowed: OK goes on to load the file, and only
                 // Cancel stops.
-                if (test != "txt" && test != "csv")
+                if (ext != "txt" && ext != "csv")
                 {
                     DialogResult button;
                     if (blnVietnamese)
@@ -615,7 +615,7 @@ namespace PriteNia2008
                     if (button == DialogResult.Cancel) { DisableButtons(); return; }
                 }
 
-                txtFileName.Text = ReadingfileName.FileName;
+                txtFileName.Text = loadFile.FileName;
                 // From here on, msg holds the loader's result, and any value other than "OK" is
                 // reported as an error.
                 msg = MLP.LoadDataFromTextFile(txtFileName.Text);
@@ -651,14 +651,14 @@ namespace PriteNia2008
                 btnNormalization.Enabled = true;
                 SetDataGrid();
                 // The first data set (index 0) is run through the network so that the preview has
-                // NN outputs to show. Y is filled by the modelling call.
-                double[] X = new double[MLP.GetLayers.GetInputNeurons()];
-                double[] Y = new double[MLP.GetLayers.GetOutputNeurons()];
+                // NN outputs to show. OneSampleOutput is filled by the modelling call.
+                double[] OneSampleInput = new double[MLP.GetLayers.GetInputNeurons()];
+                double[] OneSampleOutput = new double[MLP.GetLayers.GetOutputNeurons()];
                 int index = 0;
                 for (int j = 0; j < MLP.DataSets.nInputs; j++)
-                    X[j] = MLP.DataSets.fInputs[index, j];
-                MLP.ModelingOneDataSet(X, Y);
-                int returnValue = LoadDataSet(index, Y);
+                    OneSampleInput[j] = MLP.DataSets.fInputs[index, j];
+                MLP.ModelingOneDataSet(OneSampleInput, OneSampleOutput);
+                int returnValue = LoadDataSet(index, OneSampleOutput);
                 // A negative result from LoadDataSet stops here, before the split label is updated
                 // and before the save-result button is disabled.
                 if (returnValue < 0) return;

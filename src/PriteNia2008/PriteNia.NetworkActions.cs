@@ -454,12 +454,12 @@ namespace PriteNia2008
 			// The thresholds are parsed with en-US number format, so a '.' decimal point is needed
 			// whatever the system locale is. A non-numeric entry is warned of here, before any
 			// group box is cleared.
-			double ide_threshold1, ide_threshold2;
+			double fThreshold1, fThreshold2;
 			try
 			{
-				ide_threshold1 = Convert.ToDouble(txtThreshold1.Text,
+				fThreshold1 = Convert.ToDouble(txtThreshold1.Text,
 					CultureInfo.GetCultureInfo("en-US").NumberFormat);
-				ide_threshold2 = Convert.ToDouble(txtThreshold2.Text,
+				fThreshold2 = Convert.ToDouble(txtThreshold2.Text,
 					CultureInfo.GetCultureInfo("en-US").NumberFormat);
 			}
 			catch
@@ -503,9 +503,9 @@ namespace PriteNia2008
 				if (MLP.bUsed.CurrentSplittedData[i] == true)
 				{
 					// Training set
-					if (dataOutput[YBased] < ide_threshold1)  
+					if (dataOutput[YBased] < fThreshold1)  
 						txtGroup1A.Text += MLP.DataSets.strLabel[i] + "; ";
-					else if (dataOutput[YBased] > ide_threshold2)  
+					else if (dataOutput[YBased] > fThreshold2)  
 						txtGroup3A.Text += MLP.DataSets.strLabel[i] + "; ";
 					else
 						txtGroup2A.Text += MLP.DataSets.strLabel[i] + "; ";
@@ -513,9 +513,9 @@ namespace PriteNia2008
 				else
 				{
 					// Testing set
-					if (dataOutput[YBased] < ide_threshold1)  
+					if (dataOutput[YBased] < fThreshold1)  
 						txtGroup1B.Text += MLP.DataSets.strLabel[i] + "; ";
-					else if (dataOutput[YBased] > ide_threshold2)  
+					else if (dataOutput[YBased] > fThreshold2)  
 						txtGroup3B.Text += MLP.DataSets.strLabel[i] + "; ";
 					else 
 						txtGroup2B.Text += MLP.DataSets.strLabel[i] + "; ";
@@ -534,33 +534,33 @@ namespace PriteNia2008
 			{
 				// The file is opened with append false, so an existing file of the same name is
 				// overwritten.
-				StreamWriter cout2 = new StreamWriter(saveTemp.FileName, 
+				StreamWriter sW = new StreamWriter(saveTemp.FileName, 
 					false, Encoding.Unicode);
-				cout2.WriteLine("PRITENIA by DorvaNo 2004-2011");
-				cout2.WriteLine();
-				cout2.WriteLine("Data File Name : " + txtFileName.Text);
-				cout2.WriteLine();
-				cout2.WriteLine("Threshold 1 = " + txtThreshold1.Text + ". Threshold 2 = " + txtThreshold2.Text);
-				cout2.WriteLine("Output Based On Y[" + txtYbased.Text + "]");
-				cout2.WriteLine();
-				cout2.WriteLine("----------------------------------");
-				cout2.WriteLine();
-				cout2.WriteLine("Training Data");
-				cout2.Write("Group1 : "); cout2.WriteLine(txtGroup1A.Text);
+				sW.WriteLine("PRITENIA by DorvaNo 2004-2011");
+				sW.WriteLine();
+				sW.WriteLine("Data File Name : " + txtFileName.Text);
+				sW.WriteLine();
+				sW.WriteLine("Threshold 1 = " + txtThreshold1.Text + ". Threshold 2 = " + txtThreshold2.Text);
+				sW.WriteLine("Output Based On Y[" + txtYbased.Text + "]");
+				sW.WriteLine();
+				sW.WriteLine("----------------------------------");
+				sW.WriteLine();
+				sW.WriteLine("Training Data");
+				sW.Write("Group1 : "); sW.WriteLine(txtGroup1A.Text);
 				// Groups A are written under the "Training Data" heading and groups B under
 				// "Testing Data". The file is UTF-16 (Encoding.Unicode), so readers must handle
 				// that encoding rather than ANSI or UTF-8.
-				cout2.Write("Group2 : "); cout2.WriteLine(txtGroup2A.Text);
-				cout2.Write("Group3 : "); cout2.WriteLine(txtGroup3A.Text);
-				cout2.WriteLine("----------------------------------");
-				cout2.WriteLine();
-				cout2.WriteLine("Testing Data");
-				cout2.Write("Group1 : "); cout2.WriteLine(txtGroup1B.Text);
-				cout2.Write("Group2 : "); cout2.WriteLine(txtGroup2B.Text);
-				cout2.Write("Group3 : "); cout2.WriteLine(txtGroup3B.Text);
-				cout2.WriteLine("----------------------------------");
-				cout2.Flush();
-				cout2.Close();
+				sW.Write("Group2 : "); sW.WriteLine(txtGroup2A.Text);
+				sW.Write("Group3 : "); sW.WriteLine(txtGroup3A.Text);
+				sW.WriteLine("----------------------------------");
+				sW.WriteLine();
+				sW.WriteLine("Testing Data");
+				sW.Write("Group1 : "); sW.WriteLine(txtGroup1B.Text);
+				sW.Write("Group2 : "); sW.WriteLine(txtGroup2B.Text);
+				sW.Write("Group3 : "); sW.WriteLine(txtGroup3B.Text);
+				sW.WriteLine("----------------------------------");
+				sW.Flush();
+				sW.Close();
 			}
 			
 		}

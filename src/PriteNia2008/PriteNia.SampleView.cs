@@ -15,7 +15,7 @@ namespace PriteNia2008
         /// and the user answers Yes; returns 0 otherwise, including when the user answers No after
         /// a failure.
         /// </summary>
-        private int LoadDataSet(int intIndex, double[] dOneSampleReponse)
+        private int LoadDataSet(int intIndex, double[] dOneSampleResponse)
         {
             string strLabel;
             // When none of the language flags is set, the English text is used.
@@ -38,8 +38,8 @@ namespace PriteNia2008
                     // Only the target is rounded to 4 places, so 0.123456 shows as 0.1235 while
                     // the network output shows at full precision.
                     tOutputData.Rows[i]["Training Outputs"] = Math.Round(MLP.DataSets.fOutputs[intIndex, i], 4);
-                    // dOneSampleReponse must hold at least nOutputs values.
-                    tOutputData.Rows[i]["NN Outputs"] = dOneSampleReponse[i];
+                    // dOneSampleResponse must hold at least nOutputs values.
+                    tOutputData.Rows[i]["NN Outputs"] = dOneSampleResponse[i];
                 }
                 // When no language flag is set this label falls back to the English " Label: ".
                 if (blnVietnamese) strLabel = " Nhãn: ";
@@ -104,27 +104,27 @@ namespace PriteNia2008
             // or the style is ignored.
             InputDataGrid.SetDataBinding(InputDataSet, "InputData");
             Font fontBold = new Font("Microsoft Sans Serif", 11);
-            DataGridTableStyle InpusDataGridStyle = new DataGridTableStyle();
-            InpusDataGridStyle.MappingName = "InputData";
-            InpusDataGridStyle.AlternatingBackColor = Color.LightGray;
-            InpusDataGridStyle.AllowSorting = false;
-            InpusDataGridStyle.ColumnHeadersVisible = false;
-            InpusDataGridStyle.HeaderFont = fontBold;
-            DataGridColumnStyle strID = new DataGridTextBoxColumn();
-            strID.MappingName = "ID";
-            strID.HeaderText = "ID";
-            strID.Width = 50;
-            strID.ReadOnly = true;
-            InpusDataGridStyle.GridColumnStyles.Add(strID);
+            DataGridTableStyle InputDataGridStyle = new DataGridTableStyle();
+            InputDataGridStyle.MappingName = "InputData";
+            InputDataGridStyle.AlternatingBackColor = Color.LightGray;
+            InputDataGridStyle.AllowSorting = false;
+            InputDataGridStyle.ColumnHeadersVisible = false;
+            InputDataGridStyle.HeaderFont = fontBold;
+            DataGridColumnStyle inID = new DataGridTextBoxColumn();
+            inID.MappingName = "ID";
+            inID.HeaderText = "ID";
+            inID.Width = 50;
+            inID.ReadOnly = true;
+            InputDataGridStyle.GridColumnStyles.Add(inID);
 
             DataGridColumnStyle InputCol = new DataGridTextBoxColumn();
             InputCol.MappingName = "Inputs";
             InputCol.HeaderText = "Input values";
             InputCol.Width = 100;
             InputCol.ReadOnly = true;
-            InpusDataGridStyle.GridColumnStyles.Add(InputCol);
+            InputDataGridStyle.GridColumnStyles.Add(InputCol);
 
-            InputDataGrid.TableStyles.Add(InpusDataGridStyle);
+            InputDataGrid.TableStyles.Add(InputDataGridStyle);
 
             #region Output Data. Load this data set to OutputDataGrid
             // blnFirst is reset here each time the grids are rebuilt.

@@ -29,7 +29,7 @@ namespace PriteNia2008
 		private RadioButton radViewAll;
 		private TabPage tabPrintResult;
 		private Label lblTestingData;
-		private Label lblTraningData;
+		private Label lblTrainingData;
 		private Label lblOutputBasedOn;
 		private TextBox txtYbased;
 		private TextBox txtGroup1B;
